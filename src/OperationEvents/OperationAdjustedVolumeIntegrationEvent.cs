@@ -1,0 +1,24 @@
+/*
+ * Announces an adjusted volume for one month period of one supply, addressed by operation Id,
+ * SupplySequence, StartDay, EndDay, Month and Year. Both AdjustedVolume and VolumeAdjustedTypeId
+ * are nullable, so either may arrive absent.
+ */
+using System;
+
+namespace Brirelia.Operations.Application.IntegrationEvents.OperationEvents
+{
+    public class OperationAdjustedVolumeIntegrationEvent : IOperationIntegratedEvents
+    {   
+        public string Id { get; set; }
+        public string UserId { get; set; }
+        public string SupplySequence { get; set; }
+        public int StartDay { get; set; }
+        public int EndDay { get; set; }
+        public int Month { get; set; }
+        public int Year { get; set; }
+        public decimal? AdjustedVolume { get; set; }
+        public int? VolumeAdjustedTypeId { get; set; }
+        public DateTime IntegrationDate { get; set; }
+    }
+
+}

@@ -1,6 +1,6 @@
 /*
  * Does the message bus's part in the tests: an event leaves the sender as JSON and the receiver
- * reads it back with System.Text.Json.
+ * reads it back with System.Text.Json, both as the event's own type, whatever type the caller holds.
  */
 using System.Text.Json;
 
@@ -10,7 +10,8 @@ namespace Brirelia.Operations.Application.IntegrationEvents.Tests
     {
         public static T Send<T>(T integrationEvent)
         {
-            return JsonSerializer.Deserialize<T>(JsonSerializer.Serialize(integrationEvent));
+            var type = integrationEvent.GetType();
+            return (T)JsonSerializer.Deserialize(JsonSerializer.Serialize(integrationEvent, type), type);
         }
     }
 }

@@ -4,7 +4,6 @@
  */
 using System;
 using System.Collections.Generic;
-using System.Text.Json;
 using Brirelia.Operations.Application.IntegrationEvents.AdditionalEntry;
 using Brirelia.Operations.Application.IntegrationEvents.OperationEvents;
 using Brirelia.Operations.Application.IntegrationEvents.ProposalEvents;
@@ -23,7 +22,6 @@ namespace Brirelia.Operations.Application.IntegrationEvents.Tests
                 null, 1, false, false, DateTime.MinValue, DateTime.MinValue, null, null, classifications, null, DateTime.MinValue);
             var updated = new AdditionalEntryUpdatedIntegrationEvent("e1", "c1", 1, "cat", "d", null, null, false, null, null, 1,
                 null, 1, false, false, DateTime.MinValue, DateTime.MinValue, null, null, null, periods, DateTime.MinValue);
-            classifications.Add("late");
 
             Assert.Same(classifications, created.Classifications);
             Assert.Null(created.Periods);
@@ -72,9 +70,7 @@ namespace Brirelia.Operations.Application.IntegrationEvents.Tests
             foreach (var integrationEvent in events)
             {
                 integrationEvent.IntegrationDate = date;
-                var json = JsonSerializer.Serialize(integrationEvent, integrationEvent.GetType());
-                var read = (IOperationIntegratedEvents)JsonSerializer.Deserialize(json, integrationEvent.GetType());
-                Assert.Equal(date, read.IntegrationDate);
+                Assert.Equal(date, Bus.Send(integrationEvent).IntegrationDate);
             }
         }
     }

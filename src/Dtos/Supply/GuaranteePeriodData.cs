@@ -3,7 +3,6 @@
  * calculation rule, and presentation details. GuaranteeTypeIds is an array, unlike the List in
  * GuaranteeData, and stays null unless set.
  */
-using Brirelia.Operations.Application.IntegrationEvents.Dtos.Supply;
 using System;
 
 namespace Brirelia.Operations.Application.IntegrationEvents.Dtos.Supply

@@ -7,7 +7,6 @@
  */
 using System;
 using System.Collections.Generic;
-using Brirelia.Operations.Application.IntegrationEvents.Dtos.Operation;
 using Brirelia.Operations.Application.IntegrationEvents.Dtos.Operation.Flexibility;
 using Brirelia.Operations.Application.IntegrationEvents.Dtos.Operation.SupplyPeriod;
 using Brirelia.Operations.Application.IntegrationEvents.Dtos.SupplyReadjustment;
